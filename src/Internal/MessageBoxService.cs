@@ -1,4 +1,3 @@
-using Organizer.Services.Internal;
 using System.Windows;
 
 namespace Organizer.Services.Internal
